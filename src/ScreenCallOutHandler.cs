@@ -1665,7 +1665,7 @@ namespace AddPaymentScreens
             }
             catch (Exception Ex)
             {
-                FillMessageObject("scdnaddtcdmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("scdnaddtcdmain : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1680,7 +1680,7 @@ namespace AddPaymentScreens
             }
             catch (Exception Ex)
             {
-                FillMessageObject("scdnaddtcdmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("scdnaddtcdmain : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1793,7 +1793,7 @@ namespace AddPaymentScreens
             }
             catch (Exception Ex)
             {
-                FillMessageObject("scdnaddtcdmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("scdnaddtcdmain : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1808,7 +1808,7 @@ namespace AddPaymentScreens
             }
             catch (Exception Ex)
             {
-                FillMessageObject("scdnaddtcdmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("scdnaddtcdmain : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }

@@ -1496,8 +1496,8 @@ namespace AddPaymentScreens
         #endregion
         #region PreProcess2-After_ExecuteService
         /// <summary>
-        /// Runs after the service inside PreProcess2. Its message carries the PreProcess1 prefix
-        /// and error ILBO0011.
+        /// Runs after the service inside PreProcess2. Its message carries the PreProcess2 prefix
+        /// and error ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1507,7 +1507,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvpstmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1519,7 +1519,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvpstmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1609,8 +1609,8 @@ namespace AddPaymentScreens
         #endregion
         #region PreProcess3-After_ExecuteService
         /// <summary>
-        /// Runs after the service inside PreProcess3. Its message carries the PreProcess1 prefix
-        /// and error ILBO0011.
+        /// Runs after the service inside PreProcess3. Its message carries the PreProcess3 prefix
+        /// and error ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1620,7 +1620,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvpstmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1632,7 +1632,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvpstmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

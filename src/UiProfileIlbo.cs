@@ -1380,7 +1380,7 @@ namespace AddPaymentScreens
 		}
 
 		/// <summary>
-		/// This catch records the message under the PreProcess1 label and code ILBO0011.
+		/// This catch records the message under the PreProcess2 label and code ILBO0012.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1390,7 +1390,7 @@ namespace AddPaymentScreens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("scdnaadcnmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("scdnaadcnmain : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception (exx.Message, exx);
 			}
 		}
@@ -1403,7 +1403,7 @@ namespace AddPaymentScreens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("scdnaadcnmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("scdnaadcnmain : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception (exx.Message, exx);
 			}
 		}
@@ -1487,7 +1487,7 @@ namespace AddPaymentScreens
 		}
 
 		/// <summary>
-		/// This catch records the message under the PreProcess1 label and code ILBO0011.
+		/// This catch records the message under the PreProcess3 label and code ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1497,7 +1497,7 @@ namespace AddPaymentScreens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("scdnaadcnmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("scdnaadcnmain : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception (exx.Message, exx);
 			}
 		}
@@ -1510,7 +1510,7 @@ namespace AddPaymentScreens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("scdnaadcnmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("scdnaadcnmain : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception (exx.Message, exx);
 			}
 		}

@@ -1269,7 +1269,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddpaymain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddpaymain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1282,7 +1282,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddpaymain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddpaymain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1373,7 +1373,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddpaymain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddpaymain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1386,7 +1386,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddpaymain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddpaymain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1284,7 +1284,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvcalmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvcalmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1296,7 +1296,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvcalmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvcalmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1383,7 +1383,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvcalmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvcalmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1395,7 +1395,7 @@ namespace AddPaymentScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaddvcalmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaddvcalmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
