@@ -23,7 +23,7 @@ namespace AddPaymentScreens
             {
                 // Null means this class supplies no control, so the platform's own control is
                 // used.
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -96,7 +96,7 @@ namespace AddPaymentScreens
             try
             {
                 // Null means no custom global variable is offered for any name.
-                return (Ramco.VW.RT.Web.Controls.IGlobalVariable)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -690,7 +690,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -702,7 +702,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -716,7 +716,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -728,7 +728,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -742,7 +742,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -754,7 +754,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1045,7 +1045,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1057,7 +1057,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1700,7 +1700,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1712,7 +1712,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1726,7 +1726,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1738,7 +1738,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1752,7 +1752,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1764,7 +1764,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                return (object)null;
+                return null;
             }
             catch (Exception ex1)
             {
