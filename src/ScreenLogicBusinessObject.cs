@@ -45,8 +45,7 @@ namespace AddPaymentScreens
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -775,8 +774,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -788,8 +786,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -803,8 +800,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -816,8 +812,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -834,8 +829,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
@@ -847,8 +841,7 @@ namespace AddPaymentScreens
         {
             try
             {
-                string sGetData = "";
-                return sGetData;
+                return "";
             }
             catch (Exception ex)
             {
