@@ -2098,11 +2098,11 @@ namespace AddPaymentScreens
             {
                 // The direct cast throws InvalidCastException if the session entry is of another
                 // type. That exception is swallowed below like any other.
-                ISessionManager isn = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage im = isn.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method text passed in already contains the argument values. It is built by
                 // the callers, so whatever they put in the message reaches the session list as is.
-                im.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
